@@ -1,0 +1,7 @@
+namespace VelmeNix.Client.Api
+{
+	public interface INotification
+	{
+		string ResponsibleId { get; set; }
+	}
+}

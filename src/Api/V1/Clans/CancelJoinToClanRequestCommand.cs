@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace VelmeNix.Client.Api.V1.Clans
+{
+	[ProtoContract]
+	public class CancelJoinToClanRequestCommand
+	{
+		[ProtoMember(1)]
+		public long ClanId { get; set; }
+
+		[ProtoMember(2)]
+		public string Source { get; set; }
+	}
+}

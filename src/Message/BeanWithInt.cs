@@ -1,0 +1,21 @@
+namespace VelmeNix.Client.Message
+{
+    using ProtoBuf;
+    using System.Xml.Serialization;
+
+    [XmlType("beanWithInt"), ProtoContract]
+    public class BeanWithInt : AbstractMessage
+    {
+        public BeanWithInt()
+        {
+        }
+
+        public BeanWithInt(int value) : this()
+        {
+            this.value = value;
+        }
+
+        [ProtoMember(1)]
+        public int value;
+    }
+}

@@ -1,0 +1,16 @@
+namespace VelmeNix.Client.Message.Buff {
+
+	using VelmeNix.Client.Message.Common;
+	using System.Xml.Serialization;
+
+	[XmlType("activeBuff")]
+	public class ActiveBuff : BeanWithId
+	{
+
+		[XmlElement("classifier")]
+		public string Classifier;
+
+		[XmlElement("activeTill")]
+		public long ActiveTill;
+	}
+}

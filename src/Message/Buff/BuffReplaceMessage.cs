@@ -1,0 +1,28 @@
+namespace VelmeNix.Client.Message.Buff {
+
+	using VelmeNix.Client.Message.Common;
+	using System.Xml.Serialization;
+
+	[XmlType("buffReplaceMessage")]
+	public class BuffReplaceMessage
+	{
+
+		[XmlElement("oldBuffId")]
+		public BeanWithId OldBuffId;
+
+		[XmlElement("newBuffId")]
+		public BeanWithId NewBuffId;
+
+		public BuffReplaceMessage(string OldBuffId, string NewBuffId)
+		{
+			this.OldBuffId = new BeanWithId(OldBuffId);
+			this.NewBuffId = new BeanWithId(NewBuffId);
+		}
+
+		public BuffReplaceMessage()
+		{
+		}
+
+	}
+
+}

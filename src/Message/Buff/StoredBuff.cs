@@ -1,0 +1,19 @@
+namespace VelmeNix.Client.Message.Buff {
+
+	using VelmeNix.Client.Message.Common;
+	using System.Xml.Serialization;
+
+	[XmlType("storedBuff")]
+	public class StoredBuff : BeanWithId
+	{
+
+		[XmlElement("classifier")]
+		public string Classifier;
+
+		[XmlElement("amount")]
+		public int Amount;
+
+		[XmlElement("newBuffs")]
+		public int NewBuffs;
+	}
+}

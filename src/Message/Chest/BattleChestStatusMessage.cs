@@ -1,0 +1,25 @@
+namespace VelmeNix.Client.Message.Chest {
+	using Client.Message.Common;
+	using System.Collections.ObjectModel;
+	using System.Xml.Serialization;
+
+	[XmlType("battleChestStatusMessage")]
+	public class BattleChestStatusMessage
+	{
+
+		[XmlElement("battleChestInfoMessages")]
+		public Collection<BattleChestInfoMessage> BattleChestInfoMessages;
+
+		[XmlElement("honorRewards")]
+		public Collection<BattleHonorRewardInfo> HonorRewards;
+
+		[XmlElement("chestRewards")]
+		public Collection<BattleChestRewardMessage> ChestRewards;
+
+		[XmlElement("currentHonor")]
+		public int CurrentHonor;
+
+		[XmlElement("division")]
+		public IdWithLong Division;
+	}
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace VelmeNix.Client.Message
+{
+    [XmlType("configIntRange")]
+    public class ConfigIntRange
+    {
+        public int fromValue;
+        public int toValue;
+    }
+}

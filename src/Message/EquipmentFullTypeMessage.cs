@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace VelmeNix.Client.Message
+{
+    [ProtoContract]
+    [XmlType("equipmentFullTypeMessage")]
+    public class EquipmentFullTypeMessage : FullTypeMessage
+    {
+    }
+}

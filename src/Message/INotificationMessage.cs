@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using VelmeNix.Client.Api;
+
+namespace VelmeNix.Client.Message
+{
+	public interface INotificationMessage
+	{
+		List<NotificationMessage> GetNotifications();
+	}
+}

@@ -1,0 +1,18 @@
+namespace VelmeNix.Client.Message
+{
+
+	using ProtoContract = ProtoBuf.ProtoContractAttribute;
+	using ProtoMember = ProtoBuf.ProtoMemberAttribute;
+
+	[ProtoContract]
+	public class SlotsKeyValuePair
+	{
+		[ProtoMember(1)]
+		public int key;
+
+		[ProtoMember(2)]
+		public IdWithType value;
+
+	}
+
+}
