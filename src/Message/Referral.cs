@@ -7,7 +7,7 @@ namespace VelmeNix.Client.Message
     public class Referral
     {
         [ProtoMember(1)]
-        public Player Invitee;
+        public Api.V1.Players.Player Invitee;
         [ProtoMember(2)]
         public long RegisterTime;
         [ProtoMember(3)]
@@ -27,7 +27,7 @@ namespace VelmeNix.Client.Message
         {
         }
 
-        public Referral(Player invitee, long registerTime, int influence, string storeName, string socialId)
+        public Referral(Api.V1.Players.Player invitee, long registerTime, int influence, string storeName, string socialId)
         {
             Invitee = invitee;
             RegisterTime = registerTime;
@@ -36,7 +36,7 @@ namespace VelmeNix.Client.Message
             SocialId = socialId;
         }
 
-        public Referral(Player invitee, long registerTime, int influence, string storeName, string socialId, string store)
+        public Referral(Api.V1.Players.Player invitee, long registerTime, int influence, string storeName, string socialId, string store)
         {
             Invitee = invitee;
             RegisterTime = registerTime;

@@ -1,6 +1,5 @@
 namespace VelmeNix.Client.Message.Battle {
 	using VelmeNix.Client.Message.Battle.Event;
-	using VelmeNix.Client.Message.Common;
 	using ProtoBuf;
 	using System.Xml.Serialization;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace VelmeNix.Client.Message.Battle {
 
 	using VelmeNix.Client.Message.Chest;
-	using Client.Scripts.Messages.V1.League;
 	using ProtoBuf;
 	using System.Collections.ObjectModel;
 	using System.Xml.Serialization;

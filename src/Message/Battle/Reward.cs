@@ -2,7 +2,6 @@ namespace VelmeNix.Client.Message.Battle {
 
 	using System.Collections.Generic;
 	using Battle;
-	using Client.Message.Common;
 	using ProtoBuf;
 	using System.Collections.ObjectModel;
 	using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 namespace VelmeNix.Client.Message.Battle {
-	using Client.Message.Common;
 	using ProtoBuf;
 	using System.Collections.ObjectModel;
 	using System.Xml.Serialization;

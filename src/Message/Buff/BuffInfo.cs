@@ -1,4 +1,3 @@
-using VelmeNix.Client.Message.Common;
 
 namespace VelmeNix.Client.Message.Buff {
 	using System.Collections.ObjectModel;

@@ -1,6 +1,5 @@
 namespace VelmeNix.Client.Message.Buff {
 
-	using VelmeNix.Client.Message.Common;
 	using System.Xml.Serialization;
 
 	[XmlType("storedBuff")]

@@ -1,7 +1,6 @@
 using VelmeNix.Client.Message.Gacha.Reward;
 
 namespace VelmeNix.Client.Message.Chest {
-	using Client.Message.Common;
 	using System;
 	using System.Collections.ObjectModel;
 	using System.Xml.Serialization;

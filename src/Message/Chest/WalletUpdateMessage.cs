@@ -1,5 +1,4 @@
 namespace VelmeNix.Client.Message.Chest {
-	using Client.Message.Common;
 	using Client.Message.Gacha.Reward;
 	using System.Collections.ObjectModel;
 	using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 namespace VelmeNix.Client.Message.Config {
 
-	using Client.Message.Common;
 
 	using System.Xml.Serialization;
 

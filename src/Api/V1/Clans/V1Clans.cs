@@ -156,60 +156,60 @@ namespace VelmeNix.Client.Api.V1.Clans {
   [global::ProtoBuf.ProtoContractAttribute()]
   public partial class ChangeClanPropertiesCommand {
     public ChangeClanPropertiesCommand() {
-      this.NewName = global::VelmeNix.Client.Api.V1.Clans.StringProperty.None();
-      this.NewAbbreviation = global::VelmeNix.Client.Api.V1.Clans.StringProperty.None();
-      this.NewSlogan = global::VelmeNix.Client.Api.V1.Clans.StringProperty.None();
-      this.NewCandidateMinimalRating = global::VelmeNix.Client.Api.V1.Clans.IntProperty.None();
+      this.NewName = global::VelmeNix.Client.Api.StringProperty.None();
+      this.NewAbbreviation = global::VelmeNix.Client.Api.StringProperty.None();
+      this.NewSlogan = global::VelmeNix.Client.Api.StringProperty.None();
+      this.NewCandidateMinimalRating = global::VelmeNix.Client.Api.IntProperty.None();
       CountryFlag = StringProperty.None();
       HideAtRecommendedClans = BoolProperty.None();
     }
     public ChangeClanPropertiesCommand(string newSlogan) {
-      this.NewName = global::VelmeNix.Client.Api.V1.Clans.StringProperty.None();
-      this.NewAbbreviation = global::VelmeNix.Client.Api.V1.Clans.StringProperty.None();
-      this.NewSlogan = global::VelmeNix.Client.Api.V1.Clans.StringProperty.With(newSlogan);
-      this.NewCandidateMinimalRating = global::VelmeNix.Client.Api.V1.Clans.IntProperty.None();
+      this.NewName = global::VelmeNix.Client.Api.StringProperty.None();
+      this.NewAbbreviation = global::VelmeNix.Client.Api.StringProperty.None();
+      this.NewSlogan = global::VelmeNix.Client.Api.StringProperty.With(newSlogan);
+      this.NewCandidateMinimalRating = global::VelmeNix.Client.Api.IntProperty.None();
       CountryFlag = StringProperty.None();
       HideAtRecommendedClans = BoolProperty.None();
     }
     
-    private VelmeNix.Client.Api.V1.Clans.StringProperty _NewName;
+    private VelmeNix.Client.Api.StringProperty _NewName;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.StringProperty NewName {
+    public VelmeNix.Client.Api.StringProperty NewName {
       get { return _NewName; }
       set { _NewName = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.StringProperty _NewAbbreviation;
+    private VelmeNix.Client.Api.StringProperty _NewAbbreviation;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.StringProperty NewAbbreviation {
+    public VelmeNix.Client.Api.StringProperty NewAbbreviation {
       get { return _NewAbbreviation; }
       set { _NewAbbreviation = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.StringProperty _NewSlogan;
+    private VelmeNix.Client.Api.StringProperty _NewSlogan;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.StringProperty NewSlogan {
+    public VelmeNix.Client.Api.StringProperty NewSlogan {
       get { return _NewSlogan; }
       set { _NewSlogan = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.IntProperty _NewCandidateMinimalRating;
+    private VelmeNix.Client.Api.IntProperty _NewCandidateMinimalRating;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.IntProperty NewCandidateMinimalRating {
+    public VelmeNix.Client.Api.IntProperty NewCandidateMinimalRating {
       get { return _NewCandidateMinimalRating; }
       set { _NewCandidateMinimalRating = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.StringProperty _CountryFlag;
+    private VelmeNix.Client.Api.StringProperty _CountryFlag;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.StringProperty CountryFlag {
+    public VelmeNix.Client.Api.StringProperty CountryFlag {
       get { return _CountryFlag; }
       set { _CountryFlag = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.BoolProperty _HideAtRecommendedClans;
+    private VelmeNix.Client.Api.BoolProperty _HideAtRecommendedClans;
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.BoolProperty HideAtRecommendedClans {
+    public VelmeNix.Client.Api.BoolProperty HideAtRecommendedClans {
       get { return _HideAtRecommendedClans; }
       set { _HideAtRecommendedClans = value; }
     }
@@ -381,9 +381,9 @@ namespace VelmeNix.Client.Api.V1.Clans {
       set { _Capacity = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.ActivityScores _ActivityScores;
+    private VelmeNix.Client.Api.V1.ActivityScores _ActivityScores;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.ActivityScores ActivityScores {
+    public VelmeNix.Client.Api.V1.ActivityScores ActivityScores {
       get { return _ActivityScores; }
       set { _ActivityScores = value; }
     }
@@ -450,9 +450,9 @@ namespace VelmeNix.Client.Api.V1.Clans {
       set { _Score = value; }
     }
 
-    private VelmeNix.Client.Api.V1.Clans.ActivityScores _ActivityScores;
+    private VelmeNix.Client.Api.V1.ActivityScores _ActivityScores;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.ActivityScores ActivityScores {
+    public VelmeNix.Client.Api.V1.ActivityScores ActivityScores {
       get { return _ActivityScores; }
       set { _ActivityScores = value; }
     }
@@ -462,9 +462,9 @@ namespace VelmeNix.Client.Api.V1.Clans {
   public partial class GetClansByNameQuery {
     public GetClansByNameQuery() {}
     
-    private VelmeNix.Client.Api.V1.Clans.Window _Window = null;
+    private VelmeNix.Client.Api.Window _Window = null;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.Window Window
+    public VelmeNix.Client.Api.Window Window
     {
       get { return _Window; }
       set { _Window = value; }
@@ -514,9 +514,9 @@ namespace VelmeNix.Client.Api.V1.Clans {
   public partial class GetClanInvitesOfMembershipQuery {
     public GetClanInvitesOfMembershipQuery() {}
     
-    private VelmeNix.Client.Api.V1.Clans.Window _Window = null;
+    private VelmeNix.Client.Api.Window _Window = null;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.Window Window
+    public VelmeNix.Client.Api.Window Window
     {
       get { return _Window; }
       set { _Window = value; }
@@ -589,9 +589,9 @@ namespace VelmeNix.Client.Api.V1.Clans {
   public partial class GetClanRequestsOfMembershipQuery {
     public GetClanRequestsOfMembershipQuery() {}
     
-    private VelmeNix.Client.Api.V1.Clans.Window _Window = null;
+    private VelmeNix.Client.Api.Window _Window = null;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public VelmeNix.Client.Api.V1.Clans.Window Window
+    public VelmeNix.Client.Api.Window Window
     {
       get { return _Window; }
       set { _Window = value; }
