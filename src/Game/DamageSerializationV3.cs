@@ -17,7 +17,7 @@ namespace VelmeNix.Client.Game
         public const ulong ShootTimeMask = 0x1FFFFFFFFFFEUL;
 
         public const int AoeOffset = 29;
-        public const ulong AoeMask = 0x1FFFFFFEUL;
+        public const ulong AoeMask = 0x1FFFFFFFEUL;
 
         public const int DistanceOffset = 17;
         public const ulong DistanceMask = 0x1FFE0000UL;
@@ -42,7 +42,7 @@ namespace VelmeNix.Client.Game
                    | ((long)shootTime << ShootTimeOffset) & 0x1FFFFFFFFFFEL
                    | ((long)distance << DistanceOffset) & 0x1FFE0000L
                    | ((long)hitsCount << 9) & 0x1FE00L
-                   | ((long)aoeCount << AoeOffset) & 0x1FFFFFFEL
+                   | ((long)aoeCount << AoeOffset) & 0x1FFFFFFFEL
                    | (sourceActorId * (1 << 3)) + sourceEquipSlot;
         }
     }
