@@ -15,7 +15,9 @@ namespace VelmeNix.Client.Message
      ProtoInclude(114, typeof (PlayerViewMessage)), ProtoInclude(115, typeof (RateAppMessage)),
      ProtoInclude(116, typeof (BundleMessage)), ProtoInclude(117, typeof (SkinResponseMessage)),
      ProtoInclude(118, typeof (SkinTypeMessage)), ProtoInclude(119, typeof (SkinMessage)),
-     ProtoInclude(120, typeof (IdWithString)), ProtoInclude(121, typeof (IdWithLong)), XmlType("beanWithId")]
+     ProtoInclude(120, typeof (IdWithString)), ProtoInclude(121, typeof (IdWithLong)),
+     ProtoInclude(122, typeof (IdWithDouble)), ProtoInclude(123, typeof (IdWithMessage)),
+     ProtoInclude(124, typeof (IdWithParams)), ProtoInclude(125, typeof (SocialSubscriptionMessage)), XmlType("beanWithId")]
     public class BeanWithId : AbstractMessage
     {
         public BeanWithId()

@@ -3,7 +3,7 @@ namespace VelmeNix.Client.Message
     using ProtoBuf;
     using System.Xml.Serialization;
 
-    [XmlType("beanWithInt"), ProtoContract]
+    [XmlType("beanWithInt"), ProtoContract, ProtoInclude(100, typeof(BeanIdWithInt))]
     public class BeanWithInt : AbstractMessage
     {
         public BeanWithInt()
