@@ -39,13 +39,13 @@ namespace VelmeNix.Client.Game
 
         public PlayerGameInfo()
         {
-
+            MechsPresets = new List<Preset>();
         }
 
         /// <summary>
         /// Returns the ResurrectionsCount of the first preset whose count is above 0, not a sum
         /// over all presets. With presets of 0, 2 and 3 it returns 2; if none is positive it
-        /// returns 0. MechsPresets must be set before this is read.
+        /// returns 0, as it does for an empty MechsPresets.
         /// </summary>
         public int ResurrectionsCount
         {

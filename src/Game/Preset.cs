@@ -29,11 +29,12 @@ namespace VelmeNix.Client.Game
             Mechs = new List<PresetMech>(mechs);
         }
 
-        public Preset() { }
+        public Preset() { Mechs = new List<PresetMech>(); }
 
         /// <summary>
         /// True as soon as any mech has a positive spawn count; an empty list gives false. Mechs
-        /// must not be null.
+        /// starts as an empty list, so a preset read back with no mechs counts them as none, and
+        /// must not be set to null.
         /// </summary>
         public bool IsActive
         {
