@@ -8,8 +8,8 @@ namespace VelmeNix.Client.Game
     {
         public const int DamageOffset = 45;
         /// <summary>
-        /// The constant is a ulong because its top bit is set. Serialize wraps the same value in
-        /// unchecked so it can be used as a long.
+        /// The constant is a ulong because its top bit is set. Serialize casts it to long inside
+        /// unchecked.
         /// </summary>
         public const ulong DamageAmountMask = 0xFFFFE00000000000UL;
 
@@ -38,12 +38,12 @@ namespace VelmeNix.Client.Game
         public static long Serialize(float damage, int shootTime, short distance, byte hitsCount, byte aoeCount, int sourceActorId, int sourceEquipSlot)
         {
             return 0L
-                   | ((long)(ulong)damage << DamageOffset) & unchecked((long) 0xFFFFE00000000000UL)
-                   | ((long)shootTime << ShootTimeOffset) & 0x1FFFFFFFFFFEL
-                   | ((long)distance << DistanceOffset) & 0x1FFE0000L
-                   | ((long)hitsCount << 9) & 0x1FE00L
-                   | ((long)aoeCount << AoeOffset) & 0x1FFFFFFFEL
-                   | (sourceActorId * (1 << 3)) + sourceEquipSlot;
+                   | ((long)(ulong)damage << DamageOffset) & unchecked((long) DamageAmountMask)
+                   | ((long)shootTime << ShootTimeOffset) & (long) ShootTimeMask
+                   | ((long)distance << DistanceOffset) & (long) DistanceMask
+                   | ((long)hitsCount << HitsCountOffset) & (long) HitsCountMask
+                   | ((long)aoeCount << AoeOffset) & (long) AoeMask
+                   | (sourceActorId * (1 << ActorIdOffset)) + sourceEquipSlot;
         }
     }
 }
